@@ -1,0 +1,6 @@
+namespace CalculatorClient
+{
+    public partial class App
+    {
+    }
+}

@@ -1,0 +1,34 @@
+#pragma warning disable 1591
+
+namespace CalculatorClient.CalcServiceReference {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://calc.example", ConfigurationName="CalcServiceReference.ICalc")]
+    public interface ICalc {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://calc.example/ICalc/Add", ReplyAction="http://calc.example/ICalc/AddResponse")]
+        double Add(double a, double b);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://calc.example/ICalc/Add", ReplyAction="http://calc.example/ICalc/AddResponse")]
+        System.Threading.Tasks.Task<double> AddAsync(double a, double b);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://calc.example/ICalc/Sub", ReplyAction="http://calc.example/ICalc/SubResponse")]
+        double Sub(double a, double b);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://calc.example/ICalc/Sub", ReplyAction="http://calc.example/ICalc/SubResponse")]
+        System.Threading.Tasks.Task<double> SubAsync(double a, double b);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://calc.example/ICalc/Mul", ReplyAction="http://calc.example/ICalc/MulResponse")]
+        double Mul(double a, double b);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://calc.example/ICalc/Mul", ReplyAction="http://calc.example/ICalc/MulResponse")]
+        System.Threading.Tasks.Task<double> MulAsync(double a, double b);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://calc.example/ICalc/Div", ReplyAction="http://calc.example/ICalc/DivResponse")]
+        double Div(double a, double b);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://calc.example/ICalc/Div", ReplyAction="http://calc.example/ICalc/DivResponse")]
+        System.Threading.Tasks.Task<double> DivAsync(double a, double b);
+    }
+}
+
+#pragma warning restore 1591
