@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -45,12 +46,12 @@ namespace CalculatorClient
         {
             b = 0;
             a = 0;
-            if (double.TryParse(textBoxParamA.Text, out a) == false)
+            if (double.TryParse(textBoxParamA.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out a) == false)
             {
                 MessageBox.Show("niepoprawna liczba a");
                 return false;
             }
-            if (double.TryParse(textBoxParamB.Text, out b) == false)
+            if (double.TryParse(textBoxParamB.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out b) == false)
             {
                 MessageBox.Show("niepoprawna liczba b");
                 return false;
@@ -66,7 +67,14 @@ namespace CalculatorClient
             double a, b;
             if (pobierzLiczby(out a, out b))
             {
-                textBoxWynik.Text = klient.Add(a, b).ToString();
+                try
+                {
+                    textBoxWynik.Text = klient.Add(a, b).ToString();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("nie udało się wywołać usługi Calc. " + ex.Message);
+                }
             }
         }
 
@@ -83,7 +91,14 @@ namespace CalculatorClient
             double a, b;
             if (pobierzLiczby(out a, out b))
             {
-                textBoxWynik.Text = klient.Sub(a, b).ToString();
+                try
+                {
+                    textBoxWynik.Text = klient.Sub(a, b).ToString();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("nie udało się wywołać usługi Calc. " + ex.Message);
+                }
             }
         }
 
@@ -92,7 +107,14 @@ namespace CalculatorClient
             double a, b;
             if (pobierzLiczby(out a, out b))
             {
-                textBoxWynik.Text = klient.Mul(a, b).ToString();
+                try
+                {
+                    textBoxWynik.Text = klient.Mul(a, b).ToString();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("nie udało się wywołać usługi Calc. " + ex.Message);
+                }
             }
         }
 
@@ -107,7 +129,14 @@ namespace CalculatorClient
                 }
                 else
                 {
-                    textBoxWynik.Text = klient.Div(a, b).ToString();
+                    try
+                    {
+                        textBoxWynik.Text = klient.Div(a, b).ToString();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("nie udało się wywołać usługi Calc. " + ex.Message);
+                    }
                 }
 
             }
